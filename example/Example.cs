@@ -1,4 +1,4 @@
-// The start, doing the engine's part: it builds and wires what the scenes hold, then clicks buttons.
+// The start, doing the engine's part: it wires what the scenes hold, then clicks buttons.
 using System;
 using static System.Reflection.BindingFlags;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// A plain stand-in for Unity, the scripts' host: only the members used here, with state in memory.
+// A plain stand-in for Unity, the scripts' host: only the members used here.
 using System;
 using System.Collections.Generic;
 using System.Linq;
