@@ -15,6 +15,7 @@ public class endmenuclick : MonoBehaviour {
 
     public void OnclickRestrt()
     {
+        Time.timeScale = 1;
         Application.LoadLevel("SniperWarfare");
     }
 
@@ -26,6 +27,7 @@ public class endmenuclick : MonoBehaviour {
 
     public void OnClickMenu()
     {
+        Time.timeScale = 1;
         Application.LoadLevel("main");
     }
 

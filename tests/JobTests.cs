@@ -55,5 +55,8 @@ public class JobTests
         end.pause();
         Assert.False(end.Restart.activeSelf || end.MainMenu.activeSelf || end.Quit.activeSelf);
         Assert.Equal(1, Time.timeScale);
+        end.pause();
+        end.OnClickMenu();
+        Assert.Equal(1, Time.timeScale);
     }
 }
